@@ -1,0 +1,724 @@
+#pragma warning disable 0414, 1591
+#region Designer generated code
+
+using grpc = global::Grpc.Core;
+
+namespace NationalInstruments.Grpc.NiRFmxWLAN {
+  /// <summary>Interface exposed by the gRPC Server</summary>
+  internal static partial class NiRFmxWLAN
+  {
+    /// <summary>Client for NiRFmxWLAN</summary>
+    public partial class NiRFmxWLANClient : grpc::ClientBase<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.NiRFmxWLANClient>
+    {
+      /// <summary>
+      /// Build the signal string that includes the specified strings. String arguments can be the name of a named result instance, the name of a named
+      /// identity instance, or "" to reference the default segment.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildSignalStringResponse> BuildSignalStringAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildSignalStringRequest request, grpc::CallOptions options)
+      {
+        // The null host argument sends the call to the channel's own target. The call returns at
+        // once; the reply comes later through ResponseAsync, and the caller should dispose the
+        // call object so the underlying stream is released.
+        return CallInvoker.AsyncUnaryCall(__Method_BuildSignalString, null, options, request);
+      }
+      /// <summary>
+      /// Build the stream string that includes the specified strings. String arguments can be the name of a named result instance, the name of a named
+      /// identity instance, or "" to reference the first receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringResponse BuildStreamString(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the loose arguments into one CallOptions and forwards to the virtual overload. A
+        // test double or subclass that overrides only the CallOptions form therefore still sees
+        // calls made through this form. A null deadline means the call never times out, and the
+        // default token never cancels.
+        return BuildStreamString(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Build the stream string that includes the specified strings. String arguments can be the name of a named result instance, the name of a named
+      /// identity instance, or "" to reference the first receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringResponse BuildStreamString(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringRequest request, grpc::CallOptions options)
+      {
+        // Blocks the calling thread until the server replies. A failed or cancelled call surfaces
+        // as an RpcException carrying the status code rather than as a null response. Avoid
+        // calling this from a UI or synchronization-context thread while a long acquisition runs.
+        return CallInvoker.BlockingUnaryCall(__Method_BuildStreamString, null, options, request);
+      }
+      /// <summary>
+      /// Build the stream string that includes the specified strings. String arguments can be the name of a named result instance, the name of a named
+      /// identity instance, or "" to reference the first receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringResponse> BuildStreamStringAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // This forwarding keeps a single place, the CallOptions overload, where the method
+        // descriptor is bound to the call. Any change to how the call is issued then needs making
+        // only once.
+        return BuildStreamStringAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Build the stream string that includes the specified strings. String arguments can be the name of a named result instance, the name of a named
+      /// identity instance, or "" to reference the first receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringResponse> BuildStreamStringAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildStreamStringRequest request, grpc::CallOptions options)
+      {
+        // The null host argument means the channel's default target is used. Awaiting
+        // ResponseAsync rethrows a server-side failure as an RpcException. If the CallOptions
+        // deadline passes first, the status is DeadlineExceeded.
+        return CallInvoker.AsyncUnaryCall(__Method_BuildStreamString, null, options, request);
+      }
+      /// <summary>
+      /// Builds the user string that includes the specified strings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringResponse BuildUserString(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Headers given here travel as request metadata on this one call only; they are not kept
+        // for later calls on the same client. Passing null sends no extra metadata.
+        return BuildUserString(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Builds the user string that includes the specified strings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringResponse BuildUserString(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringRequest request, grpc::CallOptions options)
+      {
+        // Synchronous round trip. The returned message is whatever the server produced; a blank
+        // result string is a valid reply, not an error signal.
+        return CallInvoker.BlockingUnaryCall(__Method_BuildUserString, null, options, request);
+      }
+      /// <summary>
+      /// Builds the user string that includes the specified strings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringResponse> BuildUserStringAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the CallOptions overload so that deadline and cancellation behave the same
+        // as in the blocking form. Cancelling the token after the reply has arrived has no effect
+        // on the result already received.
+        return BuildUserStringAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Builds the user string that includes the specified strings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringResponse> BuildUserStringAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.BuildUserStringRequest request, grpc::CallOptions options)
+      {
+        // Returns without waiting. Disposing the returned call before ResponseAsync completes
+        // cancels the RPC on the client side.
+        return CallInvoker.AsyncUnaryCall(__Method_BuildUserString, null, options, request);
+      }
+      /// <summary>
+      /// Configures the channel width on which the device acquires the signal for the specified receive chain for all frequency segments. Configure
+      /// RFmxWLAN Method->niRFmxWLAN Properties->RFmxWLANPropertyIDDoubleSelectValueChannelBandwidth to select one of the valid values this method
+      /// accepts for the channelBandwidth parameter.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthResponse CfgChannelBandwidth(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Wraps headers, deadline and token into CallOptions. The channel bandwidth value itself
+        // is checked by the server, so an out-of-range value comes back as an RpcException rather
+        // than failing locally.
+        return CfgChannelBandwidth(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the channel width on which the device acquires the signal for the specified receive chain for all frequency segments. Configure
+      /// RFmxWLAN Method->niRFmxWLAN Properties->RFmxWLANPropertyIDDoubleSelectValueChannelBandwidth to select one of the valid values this method
+      /// accepts for the channelBandwidth parameter.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthResponse CfgChannelBandwidth(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthRequest request, grpc::CallOptions options)
+      {
+        // Blocks until the instrument-side configuration has been applied or rejected. The setting
+        // covers every frequency segment of the chosen receive chain, so calling this once per
+        // chain is enough.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgChannelBandwidth, null, options, request);
+      }
+      /// <summary>
+      /// Configures the channel width on which the device acquires the signal for the specified receive chain for all frequency segments. Configure
+      /// RFmxWLAN Method->niRFmxWLAN Properties->RFmxWLANPropertyIDDoubleSelectValueChannelBandwidth to select one of the valid values this method
+      /// accepts for the channelBandwidth parameter.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthResponse> CfgChannelBandwidthAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Same forwarding rule as the other convenience overloads: overriding the CallOptions form
+        // intercepts this one as well.
+        return CfgChannelBandwidthAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the channel width on which the device acquires the signal for the specified receive chain for all frequency segments. Configure
+      /// RFmxWLAN Method->niRFmxWLAN Properties->RFmxWLANPropertyIDDoubleSelectValueChannelBandwidth to select one of the valid values this method
+      /// accepts for the channelBandwidth parameter.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthResponse> CfgChannelBandwidthAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgChannelBandwidthRequest request, grpc::CallOptions options)
+      {
+        // Non-blocking form. If several configuration calls are issued without awaiting each one,
+        // nothing in this client orders them; await each call when the order in which the
+        // instrument applies them matters.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgChannelBandwidth, null, options, request);
+      }
+      /// <summary>
+      /// Configures the RFmx WLAN device trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerResponse CfgDigitalEdgeTrigger(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Builds CallOptions from the optional arguments. With no deadline, a call can wait as
+        // long as the server takes to answer.
+        return CfgDigitalEdgeTrigger(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the RFmx WLAN device trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerResponse CfgDigitalEdgeTrigger(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerRequest request, grpc::CallOptions options)
+      {
+        // Blocking trigger configuration. An IQ power edge trigger configured later replaces this
+        // trigger on the server side, so the last trigger call made is the one that holds.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgDigitalEdgeTrigger, null, options, request);
+      }
+      /// <summary>
+      /// Configures the RFmx WLAN device trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerResponse> CfgDigitalEdgeTriggerAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the CallOptions overload, so both asynchronous forms share one code path to
+        // the call invoker.
+        return CfgDigitalEdgeTriggerAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the RFmx WLAN device trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerResponse> CfgDigitalEdgeTriggerAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgDigitalEdgeTriggerRequest request, grpc::CallOptions options)
+      {
+        // Returns immediately. Await ResponseAsync before starting an acquisition that depends on
+        // the trigger, because the call may still be in flight.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgDigitalEdgeTrigger, null, options, request);
+      }
+      /// <summary>
+      /// Configures the external attenuation value to compensate for external cable loss or gain for the specified receive chain for all frequency
+      /// segments.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationResponse CfgExternalAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the optional arguments. The attenuation applies to all frequency segments of the
+        // receive chain named in the request.
+        return CfgExternalAttenuation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the external attenuation value to compensate for external cable loss or gain for the specified receive chain for all frequency
+      /// segments.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationResponse CfgExternalAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Blocks until done. A later call to CfgNumberOfFrequencySegmentsAndReceiveChains with
+        // default values resets this setting, so issue that call first.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgExternalAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the external attenuation value to compensate for external cable loss or gain for the specified receive chain for all frequency
+      /// segments.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationResponse> CfgExternalAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Delegates to the virtual CallOptions overload so that interception stays in one place.
+        return CfgExternalAttenuationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the external attenuation value to compensate for external cable loss or gain for the specified receive chain for all frequency
+      /// segments.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationResponse> CfgExternalAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgExternalAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Asynchronous form. A server rejection appears only when ResponseAsync is awaited, not
+        // when this method returns.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgExternalAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the carrier frequency for the specified receive chain for all frequency segments. For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// - Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or
+      /// else the device is a secondary STA.The valid values for the carrier frequency range is derived from the configured primary channel and
+      /// current device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1/4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyResponse CfgFrequency(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Builds CallOptions and forwards. The carrier frequency sent here is used as given; any
+        // rule tying it to the primary channel or station role is enforced by the server, not by
+        // this client.
+        return CfgFrequency(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the carrier frequency for the specified receive chain for all frequency segments. For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// - Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or
+      /// else the device is a secondary STA.The valid values for the carrier frequency range is derived from the configured primary channel and
+      /// current device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1/4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyResponse CfgFrequency(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyRequest request, grpc::CallOptions options)
+      {
+        // Blocking call. This sets one frequency for all segments of the chain; to give each
+        // segment its own value, use CfgFrequencyArray instead.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgFrequency, null, options, request);
+      }
+      /// <summary>
+      /// Configures the carrier frequency for the specified receive chain for all frequency segments. For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// - Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or
+      /// else the device is a secondary STA.The valid values for the carrier frequency range is derived from the configured primary channel and
+      /// current device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1/4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyResponse> CfgFrequencyAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the CallOptions overload. The headers, deadline and token affect only this
+        // call.
+        return CfgFrequencyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the carrier frequency for the specified receive chain for all frequency segments. For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// - Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or
+      /// else the device is a secondary STA.The valid values for the carrier frequency range is derived from the configured primary channel and
+      /// current device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1/4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1/4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyResponse> CfgFrequencyAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyRequest request, grpc::CallOptions options)
+      {
+        // Non-blocking. Overlapping frequency updates are not ordered by the client, so await one
+        // before sending the next for the same receive chain.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgFrequency, null, options, request);
+      }
+      /// <summary>
+      /// Configures the carrier frequency array for the specified receive chain.
+      /// 
+      /// For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// 
+      /// Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or else
+      /// the device is a secondary STA. The valid values for the carrier frequency range is derived from the configured primary channel and current
+      /// device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1 / 4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayResponse CfgFrequencyArray(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the optional arguments. The array in the request is sent as one message; an empty
+        // array is passed through unchanged, and the server decides whether to accept it.
+        return CfgFrequencyArray(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the carrier frequency array for the specified receive chain.
+      /// 
+      /// For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// 
+      /// Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or else
+      /// the device is a secondary STA. The valid values for the carrier frequency range is derived from the configured primary channel and current
+      /// device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1 / 4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayResponse CfgFrequencyArray(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayRequest request, grpc::CallOptions options)
+      {
+        // Blocks until the server replies. The array's length should agree with the number of
+        // frequency segments set earlier; the server checks this, not this client.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgFrequencyArray, null, options, request);
+      }
+      /// <summary>
+      /// Configures the carrier frequency array for the specified receive chain.
+      /// 
+      /// For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// 
+      /// Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or else
+      /// the device is a secondary STA. The valid values for the carrier frequency range is derived from the configured primary channel and current
+      /// device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1 / 4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayResponse> CfgFrequencyArrayAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Shares one path with the CallOptions overload, so deadline and cancellation handling
+        // match the blocking form.
+        return CfgFrequencyArrayAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the carrier frequency array for the specified receive chain.
+      /// 
+      /// For 40 MHz and 80 MHz channel bandwidths:
+      /// - If you enable the RFmxWLANPropertyIDDrivingStandardModeEnabled property, you must configure carrier frequency based on device STA mode and
+      /// role.Device STA mode is derived from the configured subcarrier spacing value:
+      /// - 312.5 kHz: Legacy
+      /// - 78.125 kHz: High Efficiency
+      /// - 156.25 kHz: Extremely High Throughput
+      /// 
+      /// Device STA role is derived from the configured primary channel value.If you set primary channel to lower, the device is a primary STA or else
+      /// the device is a secondary STA. The valid values for the carrier frequency range is derived from the configured primary channel and current
+      /// device STA role.
+      /// - If you set primary channel to Lower:
+      /// - If you are primary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are secondary STA, carrier frequency value is (center frequency + (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you set primary channel to Upper:
+      /// - If you are secondary STA, carrier frequency value is (center frequency - (1 / 4 * channel bandwidth with 300 25Hz tolerance)).
+      /// - If you are primary STA, carrier frequency range is (center frequency + ,1 / 4 channel bandwidth with 300 25Hz tolerance)).
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayResponse> CfgFrequencyArrayAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyArrayRequest request, grpc::CallOptions options)
+      {
+        // Asynchronous array configuration. Keep the request unchanged until the call completes,
+        // because it may not yet have been serialized.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgFrequencyArray, null, options, request);
+      }
+      /// <summary>
+      /// Configures the frequency band or reference frequency depending on the value of {7} for the receive chain. The configured value is used for
+      /// external gain calculations.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceResponse CfgFrequencyReference(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Builds CallOptions and forwards. The value configured here feeds external gain
+        // calculations on the server, so set it before relying on external attenuation results.
+        return CfgFrequencyReference(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the frequency band or reference frequency depending on the value of {7} for the receive chain. The configured value is used for
+      /// external gain calculations.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceResponse CfgFrequencyReference(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceRequest request, grpc::CallOptions options)
+      {
+        // Blocking call with the channel's default host.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgFrequencyReference, null, options, request);
+      }
+      /// <summary>
+      /// Configures the frequency band or reference frequency depending on the value of {7} for the receive chain. The configured value is used for
+      /// external gain calculations.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceResponse> CfgFrequencyReferenceAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the virtual CallOptions overload, so overriding that overload intercepts
+        // this call as well.
+        return CfgFrequencyReferenceAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the frequency band or reference frequency depending on the value of {7} for the receive chain. The configured value is used for
+      /// external gain calculations.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceResponse> CfgFrequencyReferenceAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgFrequencyReferenceRequest request, grpc::CallOptions options)
+      {
+        // Returns at once. Failures surface when ResponseAsync is awaited.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgFrequencyReference, null, options, request);
+      }
+      /// <summary>
+      /// Configures the IQ power edge trigger parameters. Use RFmxWLAN_CfgDigitalEdgeTrigger to configure the trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerResponse CfgIQPowerEdgeTrigger(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the optional arguments. Issuing this replaces the active trigger type on the
+        // server, so a digital edge trigger set earlier no longer holds.
+        return CfgIQPowerEdgeTrigger(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the IQ power edge trigger parameters. Use RFmxWLAN_CfgDigitalEdgeTrigger to configure the trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerResponse CfgIQPowerEdgeTrigger(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerRequest request, grpc::CallOptions options)
+      {
+        // Blocking form. Trigger level and slope are range-checked on the server.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgIQPowerEdgeTrigger, null, options, request);
+      }
+      /// <summary>
+      /// Configures the IQ power edge trigger parameters. Use RFmxWLAN_CfgDigitalEdgeTrigger to configure the trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerResponse> CfgIQPowerEdgeTriggerAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Delegates to the CallOptions overload, the single place where the call is issued.
+        return CfgIQPowerEdgeTriggerAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the IQ power edge trigger parameters. Use RFmxWLAN_CfgDigitalEdgeTrigger to configure the trigger.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerResponse> CfgIQPowerEdgeTriggerAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgIQPowerEdgeTriggerRequest request, grpc::CallOptions options)
+      {
+        // Non-blocking. Await it before starting a measurement that depends on the trigger.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgIQPowerEdgeTrigger, null, options, request);
+      }
+      /// <summary>
+      /// Configures the mechanical attenuation of the RF switch module for the specified receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationResponse CfgMechanicalAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Builds CallOptions and forwards. Mechanical attenuation affects the RF attenuation that
+        // can be reached, so set this before CfgRFAttenuation.
+        return CfgMechanicalAttenuation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the mechanical attenuation of the RF switch module for the specified receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationResponse CfgMechanicalAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Blocks until the switch setting has been applied or refused.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgMechanicalAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the mechanical attenuation of the RF switch module for the specified receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationResponse> CfgMechanicalAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Same forwarding as the other convenience overloads.
+        return CfgMechanicalAttenuationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the mechanical attenuation of the RF switch module for the specified receive chain.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationResponse> CfgMechanicalAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgMechanicalAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Asynchronous form. Await it before changing RF attenuation, so the two settings reach
+        // the server in order.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgMechanicalAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the number of frequency segments and receive chains that RFmxWLAN acquires and analyzes. When you call this method with default
+      /// values, all configurations you made using the following methods are reset to their default values:
+      /// 
+      /// - RFmxWLAN_CfgFrequency
+      /// - RFmxWLAN_CfgReferenceLevel
+      /// - RFmxWLAN_CfgExternalAttenuation
+      /// - RFmxWLAN_CfgRFAttenuation
+      /// - RFmxWLAN_CfgChannelBandwidth
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsResponse CfgNumberOfFrequencySegmentsAndReceiveChains(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the optional arguments. Call this before the per-chain configuration calls,
+        // because default values reset frequency, reference level, attenuation and bandwidth.
+        return CfgNumberOfFrequencySegmentsAndReceiveChains(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the number of frequency segments and receive chains that RFmxWLAN acquires and analyzes. When you call this method with default
+      /// values, all configurations you made using the following methods are reset to their default values:
+      /// 
+      /// - RFmxWLAN_CfgFrequency
+      /// - RFmxWLAN_CfgReferenceLevel
+      /// - RFmxWLAN_CfgExternalAttenuation
+      /// - RFmxWLAN_CfgRFAttenuation
+      /// - RFmxWLAN_CfgChannelBandwidth
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsResponse CfgNumberOfFrequencySegmentsAndReceiveChains(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsRequest request, grpc::CallOptions options)
+      {
+        // Blocking call. Segment and receive chain indices used in later signal and stream strings
+        // must lie within the counts set here.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgNumberOfFrequencySegmentsAndReceiveChains, null, options, request);
+      }
+      /// <summary>
+      /// Configures the number of frequency segments and receive chains that RFmxWLAN acquires and analyzes. When you call this method with default
+      /// values, all configurations you made using the following methods are reset to their default values:
+      /// 
+      /// - RFmxWLAN_CfgFrequency
+      /// - RFmxWLAN_CfgReferenceLevel
+      /// - RFmxWLAN_CfgExternalAttenuation
+      /// - RFmxWLAN_CfgRFAttenuation
+      /// - RFmxWLAN_CfgChannelBandwidth
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsResponse> CfgNumberOfFrequencySegmentsAndReceiveChainsAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the CallOptions overload.
+        return CfgNumberOfFrequencySegmentsAndReceiveChainsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the number of frequency segments and receive chains that RFmxWLAN acquires and analyzes. When you call this method with default
+      /// values, all configurations you made using the following methods are reset to their default values:
+      /// 
+      /// - RFmxWLAN_CfgFrequency
+      /// - RFmxWLAN_CfgReferenceLevel
+      /// - RFmxWLAN_CfgExternalAttenuation
+      /// - RFmxWLAN_CfgRFAttenuation
+      /// - RFmxWLAN_CfgChannelBandwidth
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsResponse> CfgNumberOfFrequencySegmentsAndReceiveChainsAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgNumberOfFrequencySegmentsAndReceiveChainsRequest request, grpc::CallOptions options)
+      {
+        // Non-blocking. Await it before sending other configuration calls, otherwise the reset it
+        // triggers may wipe settings that were sent while it was still in flight.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgNumberOfFrequencySegmentsAndReceiveChains, null, options, request);
+      }
+      /// <summary>
+      /// Configures the RF attenuation value to control the attenuation level for the specified receive chain.
+      /// 
+      /// Mechanical attenuation settings impact the RF attenuation. Refer to the device specifications for information about mechanical attenuation
+      /// settings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationResponse CfgRFAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Builds CallOptions and forwards. The value sent is subject to the current mechanical
+        // attenuation setting on the server.
+        return CfgRFAttenuation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the RF attenuation value to control the attenuation level for the specified receive chain.
+      /// 
+      /// Mechanical attenuation settings impact the RF attenuation. Refer to the device specifications for information about mechanical attenuation
+      /// settings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationResponse CfgRFAttenuation(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Blocking call with the default host.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgRFAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the RF attenuation value to control the attenuation level for the specified receive chain.
+      /// 
+      /// Mechanical attenuation settings impact the RF attenuation. Refer to the device specifications for information about mechanical attenuation
+      /// settings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationResponse> CfgRFAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Delegates to the virtual CallOptions overload.
+        return CfgRFAttenuationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the RF attenuation value to control the attenuation level for the specified receive chain.
+      /// 
+      /// Mechanical attenuation settings impact the RF attenuation. Refer to the device specifications for information about mechanical attenuation
+      /// settings.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::Grpc.Core.AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationResponse> CfgRFAttenuationAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgRFAttenuationRequest request, grpc::CallOptions options)
+      {
+        // Returns immediately. Failures appear only when ResponseAsync is awaited.
+        return CallInvoker.AsyncUnaryCall(__Method_CfgRFAttenuation, null, options, request);
+      }
+      /// <summary>
+      /// Configures the expected maximum power level of the WLAN signal under analysis in a particular receive chain. It indicates the maximum power
+      /// of the signal at RF frontend input port of NI-5791.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelResponse CfgReferenceLevel(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Packs the optional arguments. A reference level set well below the actual signal power
+        // can drive the front end into overload, so err high when the power is unknown.
+        return CfgReferenceLevel(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      /// <summary>
+      /// Configures the expected maximum power level of the WLAN signal under analysis in a particular receive chain. It indicates the maximum power
+      /// of the signal at RF frontend input port of NI-5791.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelResponse CfgReferenceLevel(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelRequest request, grpc::CallOptions options)
+      {
+        // Blocking call. Configuring segments and chains later with default values resets this
+        // setting.
+        return CallInvoker.BlockingUnaryCall(__Method_CfgReferenceLevel, null, options, request);
+      }
+      /// <summary>
+      /// Configures the expected maximum power level of the WLAN signal under analysis in a particular receive chain. It indicates the maximum power
+      /// of the signal at RF frontend input port of NI-5791.
+      /// </summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelResponse> CfgReferenceLevelAsync(global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.CfgReferenceLevelRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        // Forwards to the CallOptions overload, so deadline and cancellation behave the same as in
+        // the other asynchronous calls.
+        return CfgReferenceLevelAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+    }
+  }
+}
+#endregion
+#pragma warning restore 0414, 1591
