@@ -1,0 +1,277 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Grpc.Core;
+using NationalInstruments;
+using NationalInstruments.Grpc.NiRFmxWLAN;
+using NationalInstruments.Grpc.NiRFmxWLANRestricted;
+using Xunit;
+using static NationalInstruments.RFmx.WlanGrpc.Internal.RFmxWlanMXGrpcMethods;
+
+namespace Tests
+{
+    /// <summary>One test a job: each goes through RFmxWlanMXGrpcMethods, the real client and the stand-in.</summary>
+    public class JobTests
+    {
+        [Fact]
+        public async Task Attributes()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("GetAttributeString", new GetAttributeStringResponse { AttrVal = "802.11ax" });
+            device.Reply("GetAttributeF64", new GetAttributeF64Response { AttrVal = 2.412e9 });
+            device.Reply("GetAttributeI32", new GetAttributeI32Response { AttrValRaw = 7 });
+            device.Reply("GetAttributeI64", new GetAttributeI64Response { AttrVal = 1L << 40 });
+            device.Reply("ResetAttribute", new ResetAttributeResponse { Status = 4 });
+
+            Assert.Equal(0, GetAttributeString(device.Session, "signal::a", 11, out string text));
+            Assert.Equal(0, GetAttributeF64(device.Session, "signal::a", 12, out double f64));
+            Assert.Equal(0, GetAttributeI32(device.Session, "signal::a", 13, out int i32));
+            Assert.Equal(0, GetAttributeI64(device.Session, "signal::a", 14, out long i64));
+            Assert.Equal(("802.11ax", 2.412e9, 7, 1L << 40), (text, f64, i32, i64));
+            GetAttributeF64Request get = device.Request<GetAttributeF64Request>("GetAttributeF64");
+            Assert.Equal(("wlan0", "signal::a", 12), (get.Instrument.Name, get.SelectorString, (int)get.AttributeId));
+
+            Assert.Equal(0, SetAttributeString(device.Session, "", 21, "ax"));
+            Assert.Equal(0, SetAttributeF64(device.Session, "", 22, -3.5));
+            Assert.Equal(0, SetAttributeI32(device.Session, "", 23, 9));
+            Assert.Equal(0, SetAttributeI64(device.Session, "", 24, long.MaxValue));
+            Assert.Equal("ax", device.Request<SetAttributeStringRequest>("SetAttributeString").AttrValRaw);
+            Assert.Equal(-3.5, device.Request<SetAttributeF64Request>("SetAttributeF64").AttrVal);
+            Assert.Equal(9, device.Request<SetAttributeI32Request>("SetAttributeI32").AttrValRaw);
+            Assert.Equal(long.MaxValue, device.Request<SetAttributeI64Request>("SetAttributeI64").AttrVal);
+
+            Assert.Equal(4, ResetAttribute(device.Session, "signal::b", 31));
+            Assert.Equal(31, (int)device.Request<ResetAttributeRequest>("ResetAttribute").AttributeId);
+            Assert.Equal(0, ResetToDefault(device.Session, "signal::b"));
+            Assert.Equal("signal::b", device.Request<ResetToDefaultRequest>("ResetToDefault").SelectorString);
+        }
+
+        [Fact]
+        public async Task SignalConfigurations()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("CloneSignalConfiguration", new CloneSignalConfigurationResponse { Status = 2 });
+
+            Assert.Equal(0, CreateSignalConfiguration(device.Session, "signal0"));
+            Assert.Equal(2, CloneSignalConfiguration(device.Session, "signal0", "signal1"));
+            Assert.Equal(0, DeleteSignalConfiguration(device.Session, "signal0"));
+            Assert.Equal("signal0", device.Request<CreateSignalConfigurationRequest>("CreateSignalConfiguration").SignalName);
+            CloneSignalConfigurationRequest clone = device.Request<CloneSignalConfigurationRequest>("CloneSignalConfiguration");
+            Assert.Equal(("signal0", "signal1"), (clone.OldSignalName, clone.NewSignalName));
+            Assert.Equal("signal0", device.Request<DeleteSignalConfigurationRequest>("DeleteSignalConfiguration").SignalName);
+        }
+
+        [Fact]
+        public async Task Errors()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("GetError", new GetErrorResponse { ErrorCode = -200, ErrorDescription = "Timeout" });
+            device.Reply("GetErrorString", new GetErrorStringResponse { ErrorDescription = "Invalid selector" });
+
+            Assert.Equal(0, GetError(device.Session, out int code, out string description));
+            Assert.Equal((-200, "Timeout"), (code, description));
+            Assert.Equal(0, GetErrorString(device.Session, -380, out string text));
+            Assert.Equal("Invalid selector", text);
+            Assert.Equal(-380, device.Request<GetErrorStringRequest>("GetErrorString").ErrorCode);
+        }
+
+        [Fact]
+        public async Task AnalyzerFrontEnd()
+        {
+            await using Device device = await Device.StartAsync();
+
+            Assert.Equal(0, ConfigureSelectedPortsMultiple(device.Session, "", "rfin0,rfin1"));
+            Assert.Equal(0, AutoLevel(device.Session, "signal::a", 0.01));
+            Assert.Equal("rfin0,rfin1", device.Request<CfgSelectedPortsMultipleRequest>("CfgSelectedPortsMultiple").SelectedPorts);
+            Assert.Equal(0.01, device.Request<AutoLevelRequest>("AutoLevel").MeasurementInterval);
+        }
+
+        [Fact]
+        public async Task Triggers()
+        {
+            await using Device device = await Device.StartAsync();
+
+            Assert.Equal(0, CfgDigitalEdgeTrigger(device.Session, "", "PFI0", 1, 1e-6, true));
+            CfgDigitalEdgeTriggerRequest digital = device.Request<CfgDigitalEdgeTriggerRequest>("CfgDigitalEdgeTrigger");
+            Assert.Equal(("PFI0", 1, 1e-6, 1), (digital.DigitalEdgeSource, digital.DigitalEdgeRaw, digital.TriggerDelay, digital.EnableTrigger));
+
+            Assert.Equal(0, CfgIQPowerEdgeTrigger(device.Session, "", "0", 1, -20.0, 2e-6, 1, 5e-6, 1, false));
+            CfgIQPowerEdgeTriggerRequest iq = device.Request<CfgIQPowerEdgeTriggerRequest>("CfgIQPowerEdgeTrigger");
+            Assert.Equal(("0", 1, -20.0, 2e-6), (iq.IqPowerEdgeSource, iq.IqPowerEdgeSlopeRaw, iq.IqPowerEdgeLevel, iq.TriggerDelay));
+            Assert.Equal((1, 5e-6, 1, 0), (iq.TriggerMinQuietTimeModeRaw, iq.TriggerMinQuietTimeDuration, iq.IqPowerEdgeLevelTypeRaw, iq.EnableTrigger));
+
+            Assert.Equal(0, CfgSoftwareEdgeTrigger(device.Session, "signal::a", 3e-6, true));
+            CfgSoftwareEdgeTriggerRequest software = device.Request<CfgSoftwareEdgeTriggerRequest>("CfgSoftwareEdgeTrigger");
+            Assert.Equal(("signal::a", 3e-6, 1), (software.SelectorString, software.TriggerDelay, software.EnableTrigger));
+            Assert.Equal(0, DisableTrigger(device.Session, "signal::a"));
+            Assert.Equal(0, SendSoftwareEdgeTrigger(device.Session));
+            Assert.Equal("wlan0", device.Request<SendSoftwareEdgeTriggerRequest>("SendSoftwareEdgeTrigger").Instrument.Name);
+            Assert.Equal(new[] { "CfgDigitalEdgeTrigger", "CfgIQPowerEdgeTrigger", "CfgSoftwareEdgeTrigger", "DisableTrigger", "SendSoftwareEdgeTrigger" },
+                device.Server.Received.Select(call => call.Method));
+        }
+
+        [Fact]
+        public async Task MeasurementControlAndNamedResults()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("CheckMeasurementStatus", new CheckMeasurementStatusResponse { IsDone = 2 });
+            device.Reply("AutoDetectSignal", new AutoDetectSignalResponse { Status = 1 });
+            device.Reply("GetAllNamedResultNames", new GetAllNamedResultNamesResponse { ResultNames = "r0,r1", DefaultResultExists = 1 });
+
+            Assert.Equal(0, SelectMeasurements(device.Session, "", (int)(MeasurementTypes.Txp | MeasurementTypes.Sem), true));
+            SelectMeasurementsRequest select = device.Request<SelectMeasurementsRequest>("SelectMeasurements");
+            Assert.Equal((17u, true), (select.MeasurementsRaw, select.EnableAllTraces));
+            Assert.Equal(0, Commit(device.Session, ""));
+            Assert.Equal(0, Initiate(device.Session, "", "r0"));
+            Assert.Equal("r0", device.Request<InitiateRequest>("Initiate").ResultName);
+            Assert.Equal(0, WaitForMeasurementComplete(device.Session, "", 10.0));
+            Assert.Equal(10.0, device.Request<WaitForMeasurementCompleteRequest>("WaitForMeasurementComplete").Timeout);
+            Assert.Equal(0, CheckMeasurementStatus(device.Session, "", out bool isDone));
+            Assert.True(isDone);
+            Assert.Equal(0, AbortMeasurements(device.Session, ""));
+            Assert.Equal(1, AutoDetectSignal(device.Session, "", 5.0));
+            Assert.Equal(5.0, device.Request<AutoDetectSignalRequest>("AutoDetectSignal").Timeout);
+            Assert.Equal(0, ClearNamedResult(device.Session, "result::r1"));
+            Assert.Equal("result::r1", device.Request<ClearNamedResultRequest>("ClearNamedResult").SelectorString);
+            Assert.Equal(0, ClearAllNamedResults(device.Session, ""));
+            Assert.Equal(0, GetAllNamedResultNames(device.Session, "", out string names, out int defaultExists));
+            Assert.Equal(("r0,r1", 1), (names, defaultExists));
+        }
+
+        [Fact]
+        public async Task AnalysisOfGivenWaveforms()
+        {
+            await using Device device = await Device.StartAsync();
+            ComplexSingle[] iq = { new ComplexSingle(1, 2), new ComplexSingle(3, 4), new ComplexSingle(5, 6) };
+
+            Assert.Equal(0, AnalyzeIQ1Waveform(device.Session, "", "r0", 0.5, 1e-8, iq, true, 0));
+            AnalyzeIQ1WaveformRequest one = device.Request<AnalyzeIQ1WaveformRequest>("AnalyzeIQ1Waveform");
+            Assert.Equal(("r0", 0.5, 1e-8, 3, 1), (one.ResultName, one.X0, one.Dx, one.Iq.Count, one.Reset));
+
+            Assert.Equal(0, AnalyzeSpectrum1Waveform(device.Session, "", "r1", 2.4e9, 1e3, new[] { -40f, -30f }, false, 0));
+            AnalyzeSpectrum1WaveformRequest spectrum = device.Request<AnalyzeSpectrum1WaveformRequest>("AnalyzeSpectrum1Waveform");
+            Assert.Equal(("r1", 2.4e9, 1e3, 0), (spectrum.ResultName, spectrum.X0, spectrum.Dx, spectrum.Reset));
+            Assert.Equal(new[] { -40f, -30f }, spectrum.Spectrum);
+
+            Assert.Equal(0, AnalyzeNWaveformsIQ(device.Session, "", "r2", new[] { 0.0, 1.0 }, new[] { 1e-8, 2e-8 }, iq, new[] { 2, 1 }, 2, 1));
+            AnalyzeNWaveformsIQRequest nIq = device.Request<AnalyzeNWaveformsIQRequest>("AnalyzeNWaveformsIQ");
+            Assert.Equal(new[] { 0.0, 1.0 }, nIq.X0);
+            Assert.Equal(new[] { 1e-8, 2e-8 }, nIq.Dx);
+            Assert.Equal(new[] { 2, 1 }, nIq.IqSizes);
+            Assert.Equal((3, 1), (nIq.Iq.Count, nIq.Reset));
+
+            Assert.Equal(0, AnalyzeNWaveformsSpectrum(device.Session, "", "r3", new[] { 1.0 }, new[] { 2.0 }, new[] { 1f, 2f, 3f }, new[] { 3 }, 1, 0));
+            AnalyzeNWaveformsSpectrumRequest nSpectrum = device.Request<AnalyzeNWaveformsSpectrumRequest>("AnalyzeNWaveformsSpectrum");
+            Assert.Equal(new[] { 1f, 2f, 3f }, nSpectrum.Spectrum);
+            Assert.Equal(new[] { 3 }, nSpectrum.SpectrumSizes);
+            Assert.Equal(("r3", 1.0, 2.0), (nSpectrum.ResultName, nSpectrum.X0.Single(), nSpectrum.Dx.Single()));
+
+            Assert.Equal(0, AutoDetectSignalAnalysisOnly(device.Session, "signal::a", 0.0, 1e-8, iq));
+            AutoDetectSignalAnalysisOnlyRequest detect = device.Request<AutoDetectSignalAnalysisOnlyRequest>("AutoDetectSignalAnalysisOnly");
+            Assert.Equal(("signal::a", 1e-8, 3), (detect.SelectorString, detect.Dx, detect.Iq.Count));
+        }
+
+        [Fact]
+        public async Task DsssModulationAccuracy()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("DSSSModAccFetchPPDUInformation", new DSSSModAccFetchPPDUInformationResponse { Status = 3 });
+
+            Assert.Equal(3, DsssModAccFetchPpduInformation(device.Session, "result::r0", 10.0));
+            Assert.Equal(10.0, device.Request<DSSSModAccFetchPPDUInformationRequest>("DSSSModAccFetchPPDUInformation").Timeout);
+        }
+
+        [Fact]
+        public async Task OfdmModulationAccuracySetUp()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("OFDMModAccNoiseCalibrate", new OFDMModAccNoiseCalibrateResponse { Status = 6 });
+            device.Reply("OFDMModAccValidateCalibrationData", new OFDMModAccValidateCalibrationDataResponse { CalibrationDataValid = 1 });
+            ComplexSingle[] reference = { new ComplexSingle(1, 0), new ComplexSingle(0, 1) };
+
+            Assert.Equal(0, OFDMModAccCfg1ReferenceWaveform(device.Session, "", 0.0, 5e-8, reference));
+            Assert.Equal((5e-8, 2), (device.Request<OFDMModAccCfg1ReferenceWaveformRequest>("OFDMModAccCfg1ReferenceWaveform").Dx,
+                device.Request<OFDMModAccCfg1ReferenceWaveformRequest>("OFDMModAccCfg1ReferenceWaveform").ReferenceWaveform.Count));
+            Assert.Equal(0, OfdmModAccConfigureNReferenceWaveforms(device.Session, "", new[] { 0.0, 0.0 }, new[] { 5e-8, 5e-8 }, reference, new[] { 1, 1 }, 2));
+            OFDMModAccCfgNReferenceWaveformsRequest n = device.Request<OFDMModAccCfgNReferenceWaveformsRequest>("OFDMModAccCfgNReferenceWaveforms");
+            Assert.Equal(new[] { 1, 1 }, n.ReferenceWaveformSizes);
+            Assert.Equal(2, n.ReferenceWaveform.Count);
+            Assert.Equal(0, OFDMModAccAutoLevel(device.Session, "", 4.0));
+            Assert.Equal(4.0, device.Request<OFDMModAccAutoLevelRequest>("OFDMModAccAutoLevel").Timeout);
+            Assert.Equal(6, OFDMModAccNoiseCalibrate(device.Session, "", true));
+            Assert.Equal(1, device.Request<OFDMModAccNoiseCalibrateRequest>("OFDMModAccNoiseCalibrate").SharedLoConnection);
+            Assert.Equal(0, OfdmModAccClearNoiseCalibrationDatabase(device.Session));
+            Assert.Equal(0, OfdmModAccValidateCalibrationData(device.Session, "", out int valid));
+            Assert.Equal(1, valid);
+        }
+
+        [Fact]
+        public async Task Sem()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("SEMFetchUpperOffsetMarginArray", new SEMFetchUpperOffsetMarginArrayResponse
+            {
+                MeasurementStatus = { 1, 0 }, Margin = { -1.5, 2.5 }, MarginFrequency = { 11e6, 20e6 },
+                MarginAbsolutePower = { -50, -60 }, MarginRelativePower = { -30, -40 }, ActualArraySize = 2,
+            });
+            device.Reply("SEMFetchUpperOffsetPowerArray", new SEMFetchUpperOffsetPowerArrayResponse
+            {
+                TotalAbsolutePower = { -45 }, TotalRelativePower = { -25 }, PeakAbsolutePower = { -44 },
+                PeakFrequency = { 12e6 }, PeakRelativePower = { -24 }, ActualArraySize = 1,
+            });
+
+            int[] status = null;
+            double[] margin = null, frequency = null, absolute = null, relative = null;
+            Assert.Equal(0, SEMFetchUpperOffsetMarginArray(device.Session, "result::r0", 10.0, ref status, ref margin, ref frequency, ref absolute, ref relative, out int size));
+            Assert.Equal(new[] { 1, 0 }, status);
+            Assert.Equal(new[] { -1.5, 2.5 }, margin);
+            Assert.Equal(new[] { 11e6, 20e6 }, frequency);
+            Assert.Equal(new[] { -50.0, -60.0 }, absolute);
+            Assert.Equal(new[] { -30.0, -40.0 }, relative);
+            Assert.Equal(2, size);
+            Assert.Equal(("result::r0", 10.0), (device.Request<SEMFetchUpperOffsetMarginArrayRequest>("SEMFetchUpperOffsetMarginArray").SelectorString,
+                device.Request<SEMFetchUpperOffsetMarginArrayRequest>("SEMFetchUpperOffsetMarginArray").Timeout));
+
+            double[] totalAbsolute = null, totalRelative = null, peakAbsolute = null, peakFrequency = null, peakRelative = null;
+            Assert.Equal(0, SEMFetchUpperOffsetPowerArray(device.Session, "", 1.0, ref totalAbsolute, ref totalRelative, ref peakAbsolute, ref peakFrequency, ref peakRelative, out size));
+            Assert.Equal((-45.0, -25.0, -44.0, 12e6, -24.0, 1), (totalAbsolute.Single(), totalRelative.Single(), peakAbsolute.Single(), peakFrequency.Single(), peakRelative.Single(), size));
+        }
+
+        [Fact]
+        public async Task ChannelList()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("GetChannelList", new GetChannelListResponse { CenterFrequencies = { 2.412e9, 2.417e9 }, ChannelBandwidths = { 20e6, 20e6 }, ActualArraySize = 2 });
+
+            double[] centers = null, bandwidths = null;
+            Assert.Equal(0, GetChannelList(device.Session, "", 1, ref centers, ref bandwidths, out int size));
+            Assert.Equal(new[] { 2.412e9, 2.417e9 }, centers);
+            Assert.Equal(new[] { 20e6, 20e6 }, bandwidths);
+            Assert.Equal(2, size);
+            Assert.Equal(1, device.Request<GetChannelListRequest>("GetChannelList").WlanBand);
+        }
+
+        [Fact]
+        public async Task ClientCallsWithoutWrapper()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("BuildSignalString", new BuildSignalStringResponse { Status = 1 });
+            device.Reply("BuildStreamString", new BuildStreamStringResponse { Status = 2 });
+            device.Reply("BuildUserString", new BuildUserStringResponse { Status = 3 });
+            device.Reply("CfgFrequencyReference", new CfgFrequencyReferenceResponse { Status = 4 });
+            device.Reply("CfgMechanicalAttenuation", new CfgMechanicalAttenuationResponse { Status = 5 });
+            device.Reply("CfgRFAttenuation", new CfgRFAttenuationResponse { Status = 6 });
+            var client = device.Session.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>();
+
+            using (var call = client.BuildSignalStringAsync(new BuildSignalStringRequest { SelectorString = "a" }, new CallOptions()))
+            {
+                Assert.Equal(1, (await call.ResponseAsync).Status);
+            }
+            Assert.Equal(2, client.BuildStreamString(new BuildStreamStringRequest { SelectorString = "b" }).Status);
+            Assert.Equal(3, client.BuildUserString(new BuildUserStringRequest { SelectorString = "c" }).Status);
+            Assert.Equal(4, client.CfgFrequencyReference(new CfgFrequencyReferenceRequest { SelectorString = "d" }).Status);
+            Assert.Equal(5, client.CfgMechanicalAttenuation(new CfgMechanicalAttenuationRequest { SelectorString = "e" }).Status);
+            Assert.Equal(6, client.CfgRFAttenuation(new CfgRFAttenuationRequest { SelectorString = "f" }).Status);
+            Assert.Equal(new[] { "a", "b", "c", "d", "e", "f" }, device.Server.Received.Select(call => call.Request.Descriptor.FindFieldByName("selector_string").Accessor.GetValue(call.Request)));
+        }
+    }
+}
