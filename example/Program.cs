@@ -31,6 +31,8 @@ internal static class Program
         using GrpcConnection connection = new GrpcConnection(server.Address);
         RFmxInstrMXGrpcSessionInfo session = new RFmxInstrMXGrpcSessionInfo(connection, new Session { Name = "WLAN" });
 
+        Console.WriteLine($"CfgFrequency: status {RFmxWlanMXGrpcMethods.CfgFrequency(session, "", 5.18e9)}");
+        Console.WriteLine($"CfgReferenceLevel: status {RFmxWlanMXGrpcMethods.CfgReferenceLevel(session, "", 0.0)}");
         Console.WriteLine($"SelectMeasurements: status {RFmxWlanMXGrpcMethods.SelectMeasurements(session, "", (int)MeasurementTypes.Sem, true)}");
         Console.WriteLine($"Initiate: status {RFmxWlanMXGrpcMethods.Initiate(session, "", "result0")}");
         Console.WriteLine($"WaitForMeasurementComplete: status {RFmxWlanMXGrpcMethods.WaitForMeasurementComplete(session, "", 10.0)}");

@@ -79,6 +79,22 @@ namespace Tests
         {
             await using Device device = await Device.StartAsync();
 
+            Assert.Equal(0, CfgFrequency(device.Session, "signal::a", 5.18e9));
+            Assert.Equal(0, CfgFrequencyArray(device.Session, "signal::a", new[] { 5.18e9, 5.26e9 }));
+            Assert.Equal(0, CfgReferenceLevel(device.Session, "signal::a", -10.0));
+            Assert.Equal(0, CfgExternalAttenuation(device.Session, "signal::a", 1.5));
+            Assert.Equal(0, CfgChannelBandwidth(device.Session, "signal::a", 80e6));
+            Assert.Equal(0, CfgStandard(device.Session, "signal::a", 6));
+            Assert.Equal(0, CfgNumberOfFrequencySegmentsAndReceiveChains(device.Session, "signal::a", 2, 4));
+            Assert.Equal(("signal::a", 5.18e9), (device.Request<CfgFrequencyRequest>("CfgFrequency").SelectorString, device.Request<CfgFrequencyRequest>("CfgFrequency").CenterFrequency));
+            Assert.Equal(new[] { 5.18e9, 5.26e9 }, device.Request<CfgFrequencyArrayRequest>("CfgFrequencyArray").CenterFrequency);
+            Assert.Equal(-10.0, device.Request<CfgReferenceLevelRequest>("CfgReferenceLevel").ReferenceLevel);
+            Assert.Equal(1.5, device.Request<CfgExternalAttenuationRequest>("CfgExternalAttenuation").ExternalAttenuation);
+            Assert.Equal(80e6, device.Request<CfgChannelBandwidthRequest>("CfgChannelBandwidth").ChannelBandwidth);
+            Assert.Equal(6, device.Request<CfgStandardRequest>("CfgStandard").StandardRaw);
+            CfgNumberOfFrequencySegmentsAndReceiveChainsRequest chains = device.Request<CfgNumberOfFrequencySegmentsAndReceiveChainsRequest>("CfgNumberOfFrequencySegmentsAndReceiveChains");
+            Assert.Equal((2, 4), (chains.NumberOfFrequencySegments, chains.NumberOfReceiveChains));
+
             Assert.Equal(0, ConfigureSelectedPortsMultiple(device.Session, "", "rfin0,rfin1"));
             Assert.Equal(0, AutoLevel(device.Session, "signal::a", 0.01));
             Assert.Equal("rfin0,rfin1", device.Request<CfgSelectedPortsMultipleRequest>("CfgSelectedPortsMultiple").SelectedPorts);
@@ -171,13 +187,57 @@ namespace Tests
         }
 
         [Fact]
+        public async Task Txp()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("TXPFetchMeasurement", new TXPFetchMeasurementResponse { AveragePowerMean = -12.5, PeakPowerMaximum = -3.25 });
+
+            Assert.Equal(0, TXPFetchMeasurement(device.Session, "result::r0", 10.0, out double average, out double peak));
+            Assert.Equal((-12.5, -3.25), (average, peak));
+            TXPFetchMeasurementRequest fetch = device.Request<TXPFetchMeasurementRequest>("TXPFetchMeasurement");
+            Assert.Equal(("result::r0", 10.0), (fetch.SelectorString, fetch.Timeout));
+        }
+
+        [Fact]
+        public async Task PowerRamp()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("PowerRampFetchMeasurement", new PowerRampFetchMeasurementResponse { RiseTimeMean = 1.5e-6, FallTimeMean = 0.75e-6 });
+
+            Assert.Equal(0, PowerRampFetchMeasurement(device.Session, "", 2.0, out double rise, out double fall));
+            Assert.Equal((1.5e-6, 0.75e-6), (rise, fall));
+            Assert.Equal(2.0, device.Request<PowerRampFetchMeasurementRequest>("PowerRampFetchMeasurement").Timeout);
+        }
+
+        [Fact]
         public async Task DsssModulationAccuracy()
         {
             await using Device device = await Device.StartAsync();
-            device.Reply("DSSSModAccFetchPPDUInformation", new DSSSModAccFetchPPDUInformationResponse { Status = 3 });
+            device.Reply("DSSSModAccFetchEVM", new DSSSModAccFetchEVMResponse
+            {
+                RmsEvmMean = 1.1, PeakEvm802112016Maximum = 2.2, PeakEvm802112007Maximum = 3.3, PeakEvm802111999Maximum = 4.4,
+                FrequencyErrorMean = 5.5, ChipClockErrorMean = 6.6, NumberOfChipsUsed = 7,
+            });
+            device.Reply("DSSSModAccFetchPPDUInformation", new DSSSModAccFetchPPDUInformationResponse
+            {
+                Status = 3, DataModulationFormatRaw = 3, PayloadLength = 100, PreambleTypeRaw = 1, LockedClocksBit = 1, HeaderCrcStatusRaw = 1, PsduCrcStatusRaw = 0,
+            });
+            device.Reply("DSSSModAccFetchAveragePowers", new DSSSModAccFetchAveragePowersResponse { PreambleAveragePowerMean = -1, HeaderAveragePowerMean = -2, DataAveragePowerMean = -3, PpduAveragePowerMean = -4 });
+            device.Reply("DSSSModAccFetchIQImpairments", new DSSSModAccFetchIQImpairmentsResponse { IqOriginOffsetMean = -40, IqGainImbalanceMean = 0.1, IqQuadratureErrorMean = 0.2 });
 
-            Assert.Equal(3, DsssModAccFetchPpduInformation(device.Session, "result::r0", 10.0));
-            Assert.Equal(10.0, device.Request<DSSSModAccFetchPPDUInformationRequest>("DSSSModAccFetchPPDUInformation").Timeout);
+            Assert.Equal(0, DSSSModAccFetchEVM(device.Session, "", 10.0, out double rms, out double peak2016, out double peak2007, out double peak1999, out double frequencyError, out double chipClockError, out int chips));
+            Assert.Equal((1.1, 2.2, 3.3, 4.4, 5.5, 6.6, 7), (rms, peak2016, peak2007, peak1999, frequencyError, chipClockError, chips));
+            Assert.Equal(10.0, device.Request<DSSSModAccFetchEVMRequest>("DSSSModAccFetchEVM").Timeout);
+
+            Assert.Equal(3, DSSSModAccFetchPPDUInformation(device.Session, "", 10.0, out int format, out int length, out int preamble, out int lockedClocks, out int headerCrc, out int psduCrc));
+            Assert.Equal((3, 100, 1, 1, 1, 0), (format, length, preamble, lockedClocks, headerCrc, psduCrc));
+            Assert.Equal(3, DsssModAccFetchPpduInformation(device.Session, "result::r0", 5.0));
+            Assert.Equal(5.0, device.Request<DSSSModAccFetchPPDUInformationRequest>("DSSSModAccFetchPPDUInformation").Timeout);
+
+            Assert.Equal(0, DSSSModAccFetchAveragePowers(device.Session, "", 1.0, out double preambleAverage, out double headerAverage, out double dataAverage, out double ppduAverage));
+            Assert.Equal((-1.0, -2.0, -3.0, -4.0), (preambleAverage, headerAverage, dataAverage, ppduAverage));
+            Assert.Equal(0, DSSSModAccFetchIQImpairments(device.Session, "", 1.0, out double originOffset, out double gainImbalance, out double quadratureError));
+            Assert.Equal((-40.0, 0.1, 0.2), (originOffset, gainImbalance, quadratureError));
         }
 
         [Fact]
@@ -202,6 +262,27 @@ namespace Tests
             Assert.Equal(0, OfdmModAccClearNoiseCalibrationDatabase(device.Session));
             Assert.Equal(0, OfdmModAccValidateCalibrationData(device.Session, "", out int valid));
             Assert.Equal(1, valid);
+        }
+
+        [Fact]
+        public async Task OfdmModulationAccuracyResults()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("OFDMModAccFetchCompositeRMSEVM", new OFDMModAccFetchCompositeRMSEVMResponse { CompositeRmsEvmMean = -35, CompositeDataRmsEvmMean = -34, CompositePilotRmsEvmMean = -36 });
+            device.Reply("OFDMModAccFetchRUOffsetAndSize", new OFDMModAccFetchRUOffsetAndSizeResponse { RuOffset = 61, RuSize = 26 });
+            device.Reply("OFDMModAccFetchPreambleAveragePowers80211ax", new OFDMModAccFetchPreambleAveragePowers80211axResponse
+            {
+                RlSigAveragePowerMean = -1, HeSigAAveragePowerMean = -2, HeSigBAveragePowerMean = -3, HeStfAveragePowerMean = -4, HeLtfAveragePowerMean = -5,
+            });
+
+            Assert.Equal(0, OFDMModAccFetchCompositeRMSEVM(device.Session, "result::r0", 10.0, out double rms, out double data, out double pilot));
+            Assert.Equal((-35.0, -34.0, -36.0), (rms, data, pilot));
+            OFDMModAccFetchCompositeRMSEVMRequest fetch = device.Request<OFDMModAccFetchCompositeRMSEVMRequest>("OFDMModAccFetchCompositeRMSEVM");
+            Assert.Equal(("result::r0", 10.0), (fetch.SelectorString, fetch.Timeout));
+            Assert.Equal(0, OFDMModAccFetchRUOffsetAndSize(device.Session, "user0", 1.0, out int ruOffset, out int ruSize));
+            Assert.Equal((61, 26), (ruOffset, ruSize));
+            Assert.Equal(0, OFDMModAccFetchPreambleAveragePowers80211ax(device.Session, "", 1.0, out double rlSig, out double heSigA, out double heSigB, out double heStf, out double heLtf));
+            Assert.Equal((-1.0, -2.0, -3.0, -4.0, -5.0), (rlSig, heSigA, heSigB, heStf, heLtf));
         }
 
         [Fact]

@@ -49,6 +49,16 @@ namespace Tests
         }
 
         [Fact]
+        public async Task RawIntegerOfAnEnumResultComesBackUnchanged()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("OFDMModAccFetchGuardIntervalType", new OFDMModAccFetchGuardIntervalTypeResponse { GuardIntervalTypeRaw = -99 });
+
+            Assert.Equal(0, OFDMModAccFetchGuardIntervalType(device.Session, "", 1.0, out int guardIntervalType));
+            Assert.Equal(-99, guardIntervalType);
+        }
+
+        [Fact]
         public async Task AttributeIdThatNamesNoEnumMemberReachesTheServerUnchanged()
         {
             await using Device device = await Device.StartAsync();

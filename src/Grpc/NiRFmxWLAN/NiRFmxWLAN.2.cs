@@ -86,6 +86,10 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeRequest> __Marshaller_nirfmxwlan_grpc_ResetAttributeRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeRequest.Parser));
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeResponse> __Marshaller_nirfmxwlan_grpc_ResetAttributeResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse.Parser));
 
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse> __Method_BuildSignalString = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse>(
@@ -238,6 +242,14 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         "ResetAttribute",
         __Marshaller_nirfmxwlan_grpc_ResetAttributeRequest,
         __Marshaller_nirfmxwlan_grpc_ResetAttributeResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse> __Method_DSSSModAccFetchEVM = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "DSSSModAccFetchEVM",
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMRequest,
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMResponse);
 
     /// <summary>Client for NiRFmxWLAN</summary>
     public partial class NiRFmxWLANClient : grpc::ClientBase<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.NiRFmxWLANClient>
@@ -1003,6 +1015,16 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
       public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeResponse ResetAttribute(global::NationalInstruments.Grpc.NiRFmxWLAN.ResetAttributeRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_ResetAttribute, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse DSSSModAccFetchEVM(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DSSSModAccFetchEVM(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse DSSSModAccFetchEVM(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DSSSModAccFetchEVM, null, options, request);
       }
     }
   }
