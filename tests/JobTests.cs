@@ -196,6 +196,12 @@ namespace Tests
             Assert.Equal((-12.5, -3.25), (average, peak));
             TXPFetchMeasurementRequest fetch = device.Request<TXPFetchMeasurementRequest>("TXPFetchMeasurement");
             Assert.Equal(("result::r0", 10.0), (fetch.SelectorString, fetch.Timeout));
+
+            Assert.Equal(0, TXPCfgAveraging(device.Session, "signal::a", 1, 10));
+            TXPCfgAveragingRequest averaging = device.Request<TXPCfgAveragingRequest>("TXPCfgAveraging");
+            Assert.Equal(("signal::a", 1, 10), (averaging.SelectorString, averaging.AveragingEnabledRaw, averaging.AveragingCount));
+            Assert.Equal(0, TXPCfgMaximumMeasurementInterval(device.Session, "", 1e-3));
+            Assert.Equal(1e-3, device.Request<TXPCfgMaximumMeasurementIntervalRequest>("TXPCfgMaximumMeasurementInterval").MaximumMeasurementInterval);
         }
 
         [Fact]
@@ -207,6 +213,13 @@ namespace Tests
             Assert.Equal(0, PowerRampFetchMeasurement(device.Session, "", 2.0, out double rise, out double fall));
             Assert.Equal((1.5e-6, 0.75e-6), (rise, fall));
             Assert.Equal(2.0, device.Request<PowerRampFetchMeasurementRequest>("PowerRampFetchMeasurement").Timeout);
+
+            device.Reply("PowerRampCfgAveraging", new PowerRampCfgAveragingResponse { Status = 8 });
+            Assert.Equal(8, PowerRampCfgAveraging(device.Session, "", 1, 20));
+            PowerRampCfgAveragingRequest averaging = device.Request<PowerRampCfgAveragingRequest>("PowerRampCfgAveraging");
+            Assert.Equal((1, 20), (averaging.AveragingEnabledRaw, averaging.AveragingCount));
+            Assert.Equal(0, PowerRampCfgAcquisitionLength(device.Session, "", 2e-3));
+            Assert.Equal(2e-3, device.Request<PowerRampCfgAcquisitionLengthRequest>("PowerRampCfgAcquisitionLength").AcquisitionLength);
         }
 
         [Fact]
@@ -238,6 +251,17 @@ namespace Tests
             Assert.Equal((-1.0, -2.0, -3.0, -4.0), (preambleAverage, headerAverage, dataAverage, ppduAverage));
             Assert.Equal(0, DSSSModAccFetchIQImpairments(device.Session, "", 1.0, out double originOffset, out double gainImbalance, out double quadratureError));
             Assert.Equal((-40.0, 0.1, 0.2), (originOffset, gainImbalance, quadratureError));
+
+            Assert.Equal(0, DSSSModAccCfgEVMUnit(device.Session, "", 1));
+            DSSSModAccCfgEVMUnitRequest unit = device.Request<DSSSModAccCfgEVMUnitRequest>("DSSSModAccCfgEVMUnit");
+            Assert.Equal((DSSSModAccCfgEVMUnitRequest.EvmUnitEnumOneofCase.EvmUnitRaw, 1), (unit.EvmUnitEnumCase, unit.EvmUnitRaw));
+            Assert.Equal(0, DSSSModAccCfgMeasurementLength(device.Session, "", 10, 1000));
+            DSSSModAccCfgMeasurementLengthRequest measurementLength = device.Request<DSSSModAccCfgMeasurementLengthRequest>("DSSSModAccCfgMeasurementLength");
+            Assert.Equal((10, 1000), (measurementLength.MeasurementOffset, measurementLength.MaximumMeasurementLength));
+            Assert.Equal(0, DSSSModAccCfgPowerMeasurementCustomGateArray(device.Session, "", new[] { 0.0, 10e-6 }, new[] { 5e-6, 20e-6 }));
+            DSSSModAccCfgPowerMeasurementCustomGateArrayRequest gates = device.Request<DSSSModAccCfgPowerMeasurementCustomGateArrayRequest>("DSSSModAccCfgPowerMeasurementCustomGateArray");
+            Assert.Equal(new[] { 0.0, 10e-6 }, gates.StartTime);
+            Assert.Equal(new[] { 5e-6, 20e-6 }, gates.StopTime);
         }
 
         [Fact]
@@ -262,6 +286,13 @@ namespace Tests
             Assert.Equal(0, OfdmModAccClearNoiseCalibrationDatabase(device.Session));
             Assert.Equal(0, OfdmModAccValidateCalibrationData(device.Session, "", out int valid));
             Assert.Equal(1, valid);
+
+            Assert.Equal(0, OFDMModAccCfgOptimizeDynamicRangeForEVM(device.Session, "", 1, 3.5));
+            OFDMModAccCfgOptimizeDynamicRangeForEVMRequest optimize = device.Request<OFDMModAccCfgOptimizeDynamicRangeForEVMRequest>("OFDMModAccCfgOptimizeDynamicRangeForEVM");
+            Assert.Equal((1, 3.5), (optimize.OptimizeDynamicRangeForEvmEnabledRaw, optimize.OptimizeDynamicRangeForEvmMargin));
+            Assert.Equal(0, OFDMModAccCfgMeasurementLength(device.Session, "", 2, 16));
+            OFDMModAccCfgMeasurementLengthRequest length = device.Request<OFDMModAccCfgMeasurementLengthRequest>("OFDMModAccCfgMeasurementLength");
+            Assert.Equal((2, 16), (length.MeasurementOffset, length.MaximumMeasurementLength));
         }
 
         [Fact]
@@ -299,6 +330,15 @@ namespace Tests
                 TotalAbsolutePower = { -45 }, TotalRelativePower = { -25 }, PeakAbsolutePower = { -44 },
                 PeakFrequency = { 12e6 }, PeakRelativePower = { -24 }, ActualArraySize = 1,
             });
+
+            Assert.Equal(0, SEMCfgAveraging(device.Session, "", 1, 5, 2));
+            SEMCfgAveragingRequest averaging = device.Request<SEMCfgAveragingRequest>("SEMCfgAveraging");
+            Assert.Equal((1, 5, 2), (averaging.AveragingEnabledRaw, averaging.AveragingCount, averaging.AveragingTypeRaw));
+            Assert.Equal(0, SEMCfgOffsetFrequencyArray(device.Session, "", new[] { 9e6, 11e6 }, new[] { 11e6, 20e6 }, new[] { 0, 0 }));
+            SEMCfgOffsetFrequencyArrayRequest offsets = device.Request<SEMCfgOffsetFrequencyArrayRequest>("SEMCfgOffsetFrequencyArray");
+            Assert.Equal(new[] { 9e6, 11e6 }, offsets.OffsetStartFrequency);
+            Assert.Equal(new[] { 11e6, 20e6 }, offsets.OffsetStopFrequency);
+            Assert.Equal(2, offsets.OffsetSideband.Count);
 
             int[] status = null;
             double[] margin = null, frequency = null, absolute = null, relative = null;

@@ -59,6 +59,15 @@ namespace Tests
         }
 
         [Fact]
+        public async Task SidebandThatNamesNoEnumMemberReachesTheServerUnchanged()
+        {
+            await using Device device = await Device.StartAsync();
+
+            Assert.Equal(0, SEMCfgOffsetFrequencyArray(device.Session, "", new[] { 1.0, 2.0, 3.0 }, new[] { 2.0, 3.0, 4.0 }, new[] { 2, -1, 7 }));
+            Assert.Equal(new[] { 2, -1, 7 }, device.Request<SEMCfgOffsetFrequencyArrayRequest>("SEMCfgOffsetFrequencyArray").OffsetSideband.Select(value => (int)value));
+        }
+
+        [Fact]
         public async Task AttributeIdThatNamesNoEnumMemberReachesTheServerUnchanged()
         {
             await using Device device = await Device.StartAsync();

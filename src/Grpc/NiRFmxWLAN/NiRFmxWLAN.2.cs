@@ -90,6 +90,18 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest.Parser));
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest> __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgEVMUnitRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse> __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgEVMUnitResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest> __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgMeasurementLengthRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse> __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgMeasurementLengthResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest> __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse> __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse.Parser));
 
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse> __Method_BuildSignalString = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse>(
@@ -250,6 +262,30 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         "DSSSModAccFetchEVM",
         __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMRequest,
         __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse> __Method_DSSSModAccCfgEVMUnit = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "DSSSModAccCfgEVMUnit",
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgEVMUnitRequest,
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgEVMUnitResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse> __Method_DSSSModAccCfgMeasurementLength = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "DSSSModAccCfgMeasurementLength",
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgMeasurementLengthRequest,
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccCfgMeasurementLengthResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse> __Method_PowerRampCfgAveraging = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "PowerRampCfgAveraging",
+        __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingRequest,
+        __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingResponse);
 
     /// <summary>Client for NiRFmxWLAN</summary>
     public partial class NiRFmxWLANClient : grpc::ClientBase<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.NiRFmxWLANClient>
@@ -1025,6 +1061,36 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
       public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMResponse DSSSModAccFetchEVM(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_DSSSModAccFetchEVM, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse DSSSModAccCfgEVMUnit(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DSSSModAccCfgEVMUnit(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitResponse DSSSModAccCfgEVMUnit(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgEVMUnitRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DSSSModAccCfgEVMUnit, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse DSSSModAccCfgMeasurementLength(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DSSSModAccCfgMeasurementLength(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthResponse DSSSModAccCfgMeasurementLength(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccCfgMeasurementLengthRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DSSSModAccCfgMeasurementLength, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse PowerRampCfgAveraging(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PowerRampCfgAveraging(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse PowerRampCfgAveraging(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PowerRampCfgAveraging, null, options, request);
       }
     }
   }
