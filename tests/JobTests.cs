@@ -202,6 +202,12 @@ namespace Tests
             Assert.Equal(("signal::a", 1, 10), (averaging.SelectorString, averaging.AveragingEnabledRaw, averaging.AveragingCount));
             Assert.Equal(0, TXPCfgMaximumMeasurementInterval(device.Session, "", 1e-3));
             Assert.Equal(1e-3, device.Request<TXPCfgMaximumMeasurementIntervalRequest>("TXPCfgMaximumMeasurementInterval").MaximumMeasurementInterval);
+
+            device.Reply("TXPFetchPowerTrace", new TXPFetchPowerTraceResponse { X0 = -1e-6, Dx = 1e-8, Power = { -20f, -10f, -15f }, ActualArraySize = 3 });
+            float[] power = null;
+            Assert.Equal(0, TXPFetchPowerTrace(device.Session, "", 10.0, out double x0, out double dx, ref power, out int size));
+            Assert.Equal((-1e-6, 1e-8, 3), (x0, dx, size));
+            Assert.Equal(new[] { -20f, -10f, -15f }, power);
         }
 
         [Fact]
@@ -220,6 +226,20 @@ namespace Tests
             Assert.Equal((1, 20), (averaging.AveragingEnabledRaw, averaging.AveragingCount));
             Assert.Equal(0, PowerRampCfgAcquisitionLength(device.Session, "", 2e-3));
             Assert.Equal(2e-3, device.Request<PowerRampCfgAcquisitionLengthRequest>("PowerRampCfgAcquisitionLength").AcquisitionLength);
+
+            device.Reply("PowerRampFetchRiseTrace", new PowerRampFetchRiseTraceResponse
+            {
+                X0 = 1e-6, Dx = 2e-8, RawWaveform = { 1f, 2f }, ProcessedWaveform = { 3f, 4f }, Threshold = { 5f, 6f }, PowerReference = { 7f, 8f }, ActualArraySize = 2,
+            });
+            device.Reply("PowerRampFetchFallTrace", new PowerRampFetchFallTraceResponse { Status = 9, X0 = 3e-6, Dx = 4e-8, RawWaveform = { -1f }, ActualArraySize = 1 });
+            float[] raw = null, processed = null, threshold = null, reference = null;
+            Assert.Equal(0, PowerRampFetchRiseTrace(device.Session, "", 3.0, out double x0, out double dx, ref raw, ref processed, ref threshold, ref reference, out int size));
+            Assert.Equal((1e-6, 2e-8, 2), (x0, dx, size));
+            Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f, 6f, 7f, 8f }, raw.Concat(processed).Concat(threshold).Concat(reference));
+            Assert.Equal(9, PowerRampFetchFallTrace(device.Session, "result::r0", 4.0, out x0, out dx, ref raw, ref processed, ref threshold, ref reference, out size));
+            Assert.Equal((3e-6, 4e-8, 1, -1f, 0), (x0, dx, size, raw.Single(), processed.Length));
+            PowerRampFetchFallTraceRequest fallFetch = device.Request<PowerRampFetchFallTraceRequest>("PowerRampFetchFallTrace");
+            Assert.Equal(("result::r0", 4.0), (fallFetch.SelectorString, fallFetch.Timeout));
         }
 
         [Fact]
@@ -262,6 +282,31 @@ namespace Tests
             DSSSModAccCfgPowerMeasurementCustomGateArrayRequest gates = device.Request<DSSSModAccCfgPowerMeasurementCustomGateArrayRequest>("DSSSModAccCfgPowerMeasurementCustomGateArray");
             Assert.Equal(new[] { 0.0, 10e-6 }, gates.StartTime);
             Assert.Equal(new[] { 5e-6, 20e-6 }, gates.StopTime);
+
+            device.Reply("DSSSModAccFetchConstellationTrace", new DSSSModAccFetchConstellationTraceResponse
+            {
+                Constellation = { new NationalInstruments.Grpc.Device.NIComplexNumberF32 { Real = 0.5f, Imaginary = -0.5f } }, ActualArraySize = 1,
+            });
+            device.Reply("DSSSModAccFetchEVMPerChipMeanTrace", new DSSSModAccFetchEVMPerChipMeanTraceResponse { X0 = 0, Dx = 1, EvmPerChipMean = { 2.5f, 3.5f }, ActualArraySize = 2 });
+            device.Reply("DSSSModAccFetchCustomGatePowersArray", new DSSSModAccFetchCustomGatePowersArrayResponse { AveragePowerMean = { -5 }, PeakPowerMaximum = { -1 }, ActualArraySize = 1 });
+            device.Reply("DSSSModAccFetchDecodedHeaderBitsTrace", new DSSSModAccFetchDecodedHeaderBitsTraceResponse { DecodedHeaderBits = { 1, 0, 1 }, ActualArraySize = 3 });
+            device.Reply("DSSSModAccFetchDecodedPSDUBitsTrace", new DSSSModAccFetchDecodedPSDUBitsTraceResponse { DecodedPsduBits = { 0, 1 }, ActualArraySize = 2 });
+            ComplexSingle[] constellation = null;
+            Assert.Equal(0, DSSSModAccFetchConstellationTrace(device.Session, "", 1.0, ref constellation, out int size));
+            Assert.Equal((0.5f, -0.5f, 1), (constellation.Single().Real, constellation.Single().Imaginary, size));
+            float[] evmPerChip = null;
+            Assert.Equal(0, DSSSModAccFetchEVMPerChipMeanTrace(device.Session, "result::r0", 2.0, out double x0, out double dx, ref evmPerChip, out size));
+            Assert.Equal((0.0, 1.0, 2), (x0, dx, size));
+            Assert.Equal(new[] { 2.5f, 3.5f }, evmPerChip);
+            Assert.Equal(2.0, device.Request<DSSSModAccFetchEVMPerChipMeanTraceRequest>("DSSSModAccFetchEVMPerChipMeanTrace").Timeout);
+            double[] averagePowers = null, peakPowers = null;
+            Assert.Equal(0, DSSSModAccFetchCustomGatePowersArray(device.Session, "", 1.0, ref averagePowers, ref peakPowers, out size));
+            Assert.Equal((-5.0, -1.0, 1), (averagePowers.Single(), peakPowers.Single(), size));
+            int[] headerBits = null, psduBits = null;
+            Assert.Equal(0, DSSSModAccFetchDecodedHeaderBitsTrace(device.Session, "", 1.0, ref headerBits, out size));
+            Assert.Equal(new[] { 1, 0, 1 }, headerBits);
+            Assert.Equal(0, DSSSModAccFetchDecodedPSDUBitsTrace(device.Session, "", 1.0, ref psduBits, out size));
+            Assert.Equal(new[] { 0, 1 }, psduBits);
         }
 
         [Fact]
@@ -314,6 +359,46 @@ namespace Tests
             Assert.Equal((61, 26), (ruOffset, ruSize));
             Assert.Equal(0, OFDMModAccFetchPreambleAveragePowers80211ax(device.Session, "", 1.0, out double rlSig, out double heSigA, out double heSigB, out double heStf, out double heLtf));
             Assert.Equal((-1.0, -2.0, -3.0, -4.0, -5.0), (rlSig, heSigA, heSigB, heStf, heLtf));
+            device.Reply("OFDMModAccFetchUnusedToneError", new OFDMModAccFetchUnusedToneErrorResponse { UnusedToneErrorMargin = 4.5, UnusedToneErrorMarginRuIndex = 3 });
+            Assert.Equal(0, OFDMModAccFetchUnusedToneError(device.Session, "", 1.0, out double margin, out int ruIndex));
+            Assert.Equal((4.5, 3), (margin, ruIndex));
+        }
+
+        [Fact]
+        public async Task OfdmModulationAccuracyTraces()
+        {
+            await using Device device = await Device.StartAsync();
+            device.Reply("OFDMModAccFetchSubcarrierChainEVMPerSymbolTrace", new OFDMModAccFetchSubcarrierChainEVMPerSymbolTraceResponse { X0 = 0, Dx = 1, SubcarrierChainEvmPerSymbol = { -30f, -31f }, ActualArraySize = 2 });
+            device.Reply("OFDMModAccFetchDataConstellationTrace", new OFDMModAccFetchDataConstellationTraceResponse
+            {
+                DataConstellation = { new NationalInstruments.Grpc.Device.NIComplexNumberF32 { Real = 1, Imaginary = -1 }, new NationalInstruments.Grpc.Device.NIComplexNumberF32 { Real = -3, Imaginary = 3 } },
+                ActualArraySize = 2,
+            });
+            device.Reply("OFDMModAccFetchEVMSubcarrierIndices", new OFDMModAccFetchEVMSubcarrierIndicesResponse { SubcarrierIndices = { -122, 122 }, ActualArraySize = 2 });
+            device.Reply("OFDMModAccFetchCustomGatePowersArray", new OFDMModAccFetchCustomGatePowersArrayResponse { AveragePowerMean = { -7 }, PeakPowerMaximum = { -2 }, ActualArraySize = 1 });
+            device.Reply("OFDMModAccFetchUnusedToneErrorMarginPerRU", new OFDMModAccFetchUnusedToneErrorMarginPerRUResponse { UnusedToneErrorMarginPerRu = { 1.5, 2.5 }, ActualArraySize = 2 });
+            device.Reply("OFDMModAccFetchCommonPilotErrorTraceIndB", new OFDMModAccFetchCommonPilotErrorTraceIndBResponse { X0 = 2, Dx = 1, CommonPilotErrorMagnitude = { -0.1f }, CommonPilotErrorPhase = { 0.2f }, ActualArraySize = 1 });
+
+            float[] evm = null;
+            Assert.Equal(0, OFDMModAccFetchSubcarrierChainEVMPerSymbolTrace(device.Session, "", 10.0, -5, out double x0, out double dx, ref evm, out int size));
+            Assert.Equal((0.0, 1.0, 2), (x0, dx, size));
+            Assert.Equal(new[] { -30f, -31f }, evm);
+            Assert.Equal(-5, device.Request<OFDMModAccFetchSubcarrierChainEVMPerSymbolTraceRequest>("OFDMModAccFetchSubcarrierChainEVMPerSymbolTrace").SubcarrierIndex);
+            ComplexSingle[] constellation = null;
+            Assert.Equal(0, OFDMModAccFetchDataConstellationTrace(device.Session, "", 1.0, ref constellation, out size));
+            Assert.Equal(new[] { (1f, -1f), (-3f, 3f) }, constellation.Select(value => (value.Real, value.Imaginary)));
+            int[] indices = null;
+            Assert.Equal(0, OFDMModAccFetchEVMSubcarrierIndices(device.Session, "", 1.0, ref indices, out size));
+            Assert.Equal(new[] { -122, 122 }, indices);
+            double[] averagePowers = null, peakPowers = null;
+            Assert.Equal(0, OFDMModAccFetchCustomGatePowersArray(device.Session, "", 1.0, ref averagePowers, ref peakPowers, out size));
+            Assert.Equal((-7.0, -2.0, 1), (averagePowers.Single(), peakPowers.Single(), size));
+            double[] margins = null;
+            Assert.Equal(0, OFDMModAccFetchUnusedToneErrorMarginPerRU(device.Session, "", 1.0, ref margins, out size));
+            Assert.Equal(new[] { 1.5, 2.5 }, margins);
+            float[] magnitude = null, phase = null;
+            Assert.Equal(0, OFDMModAccFetchCommonPilotErrorTraceIndB(device.Session, "", 1.0, out x0, out dx, ref magnitude, ref phase, out size));
+            Assert.Equal((2.0, 1.0, -0.1f, 0.2f, 1), (x0, dx, magnitude.Single(), phase.Single(), size));
         }
 
         [Fact]
@@ -355,6 +440,15 @@ namespace Tests
             double[] totalAbsolute = null, totalRelative = null, peakAbsolute = null, peakFrequency = null, peakRelative = null;
             Assert.Equal(0, SEMFetchUpperOffsetPowerArray(device.Session, "", 1.0, ref totalAbsolute, ref totalRelative, ref peakAbsolute, ref peakFrequency, ref peakRelative, out size));
             Assert.Equal((-45.0, -25.0, -44.0, 12e6, -24.0, 1), (totalAbsolute.Single(), totalRelative.Single(), peakAbsolute.Single(), peakFrequency.Single(), peakRelative.Single(), size));
+
+            device.Reply("SEMFetchLowerOffsetMargin", new SEMFetchLowerOffsetMarginResponse { MeasurementStatusRaw = 1, Margin = -3, MarginFrequency = -11e6, MarginAbsolutePower = -55, MarginRelativePower = -35 });
+            device.Reply("SEMFetchSpectrum", new SEMFetchSpectrumResponse { X0 = 2.4e9, Dx = 1e5, Spectrum = { -80f, -70f }, CompositeMask = { -60f, -50f }, ActualArraySize = 2 });
+            Assert.Equal(0, SEMFetchLowerOffsetMargin(device.Session, "", 1.0, out int measurementStatus, out double lowerMargin, out double lowerFrequency, out double lowerAbsolute, out double lowerRelative));
+            Assert.Equal((1, -3.0, -11e6, -55.0, -35.0), (measurementStatus, lowerMargin, lowerFrequency, lowerAbsolute, lowerRelative));
+            float[] spectrum = null, mask = null;
+            Assert.Equal(0, SEMFetchSpectrum(device.Session, "", 1.0, out double x0, out double dx, ref spectrum, ref mask, out size));
+            Assert.Equal((2.4e9, 1e5, 2), (x0, dx, size));
+            Assert.Equal(new[] { -80f, -70f, -60f, -50f }, spectrum.Concat(mask));
         }
 
         [Fact]

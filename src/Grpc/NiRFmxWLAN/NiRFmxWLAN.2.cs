@@ -102,6 +102,18 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest> __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest.Parser));
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse> __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMPerChipMeanTraceRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse> __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMPerChipMeanTraceResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest> __Marshaller_nirfmxwlan_grpc_PowerRampFetchFallTraceRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse> __Marshaller_nirfmxwlan_grpc_PowerRampFetchFallTraceResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest> __Marshaller_nirfmxwlan_grpc_PowerRampFetchRiseTraceRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse> __Marshaller_nirfmxwlan_grpc_PowerRampFetchRiseTraceResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse.Parser));
 
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse> __Method_BuildSignalString = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.BuildSignalStringResponse>(
@@ -286,6 +298,30 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         "PowerRampCfgAveraging",
         __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingRequest,
         __Marshaller_nirfmxwlan_grpc_PowerRampCfgAveragingResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse> __Method_DSSSModAccFetchEVMPerChipMeanTrace = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "DSSSModAccFetchEVMPerChipMeanTrace",
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMPerChipMeanTraceRequest,
+        __Marshaller_nirfmxwlan_grpc_DSSSModAccFetchEVMPerChipMeanTraceResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse> __Method_PowerRampFetchFallTrace = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "PowerRampFetchFallTrace",
+        __Marshaller_nirfmxwlan_grpc_PowerRampFetchFallTraceRequest,
+        __Marshaller_nirfmxwlan_grpc_PowerRampFetchFallTraceResponse);
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse> __Method_PowerRampFetchRiseTrace = new grpc::Method<global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest, global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse>(
+        grpc::MethodType.Unary,
+        "nirfmxwlan_grpc.NiRFmxWLAN",
+        "PowerRampFetchRiseTrace",
+        __Marshaller_nirfmxwlan_grpc_PowerRampFetchRiseTraceRequest,
+        __Marshaller_nirfmxwlan_grpc_PowerRampFetchRiseTraceResponse);
 
     /// <summary>Client for NiRFmxWLAN</summary>
     public partial class NiRFmxWLANClient : grpc::ClientBase<global::NationalInstruments.Grpc.NiRFmxWLAN.NiRFmxWLAN.NiRFmxWLANClient>
@@ -1091,6 +1127,36 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
       public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingResponse PowerRampCfgAveraging(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampCfgAveragingRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_PowerRampCfgAveraging, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse DSSSModAccFetchEVMPerChipMeanTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DSSSModAccFetchEVMPerChipMeanTrace(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceResponse DSSSModAccFetchEVMPerChipMeanTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.DSSSModAccFetchEVMPerChipMeanTraceRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DSSSModAccFetchEVMPerChipMeanTrace, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse PowerRampFetchFallTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PowerRampFetchFallTrace(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceResponse PowerRampFetchFallTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchFallTraceRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PowerRampFetchFallTrace, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse PowerRampFetchRiseTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PowerRampFetchRiseTrace(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public virtual global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceResponse PowerRampFetchRiseTrace(global::NationalInstruments.Grpc.NiRFmxWLAN.PowerRampFetchRiseTraceRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PowerRampFetchRiseTrace, null, options, request);
       }
     }
   }

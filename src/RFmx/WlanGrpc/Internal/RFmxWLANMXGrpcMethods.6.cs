@@ -28,7 +28,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
   using HSESSION = System.UInt32;
 
   using NationalInstruments.RFmx.InstrGrpc.Internal;
-  using Grpc.Core;
+  using global::Grpc.Core;
   using Google.Protobuf;
   using global::NationalInstruments.Grpc;
   using global::NationalInstruments.Grpc.NiRFmxWLAN;
