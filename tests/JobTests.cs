@@ -86,7 +86,8 @@ namespace Tests
             Assert.Equal(0, CfgChannelBandwidth(device.Session, "signal::a", 80e6));
             Assert.Equal(0, CfgStandard(device.Session, "signal::a", 6));
             Assert.Equal(0, CfgNumberOfFrequencySegmentsAndReceiveChains(device.Session, "signal::a", 2, 4));
-            Assert.Equal(("signal::a", 5.18e9), (device.Request<CfgFrequencyRequest>("CfgFrequency").SelectorString, device.Request<CfgFrequencyRequest>("CfgFrequency").CenterFrequency));
+            CfgFrequencyRequest frequency = device.Request<CfgFrequencyRequest>("CfgFrequency");
+            Assert.Equal(("signal::a", 5.18e9), (frequency.SelectorString, frequency.CenterFrequency));
             Assert.Equal(new[] { 5.18e9, 5.26e9 }, device.Request<CfgFrequencyArrayRequest>("CfgFrequencyArray").CenterFrequency);
             Assert.Equal(-10.0, device.Request<CfgReferenceLevelRequest>("CfgReferenceLevel").ReferenceLevel);
             Assert.Equal(1.5, device.Request<CfgExternalAttenuationRequest>("CfgExternalAttenuation").ExternalAttenuation);
@@ -318,8 +319,8 @@ namespace Tests
             ComplexSingle[] reference = { new ComplexSingle(1, 0), new ComplexSingle(0, 1) };
 
             Assert.Equal(0, OFDMModAccCfg1ReferenceWaveform(device.Session, "", 0.0, 5e-8, reference));
-            Assert.Equal((5e-8, 2), (device.Request<OFDMModAccCfg1ReferenceWaveformRequest>("OFDMModAccCfg1ReferenceWaveform").Dx,
-                device.Request<OFDMModAccCfg1ReferenceWaveformRequest>("OFDMModAccCfg1ReferenceWaveform").ReferenceWaveform.Count));
+            OFDMModAccCfg1ReferenceWaveformRequest one = device.Request<OFDMModAccCfg1ReferenceWaveformRequest>("OFDMModAccCfg1ReferenceWaveform");
+            Assert.Equal((5e-8, 2), (one.Dx, one.ReferenceWaveform.Count));
             Assert.Equal(0, OfdmModAccConfigureNReferenceWaveforms(device.Session, "", new[] { 0.0, 0.0 }, new[] { 5e-8, 5e-8 }, reference, new[] { 1, 1 }, 2));
             OFDMModAccCfgNReferenceWaveformsRequest n = device.Request<OFDMModAccCfgNReferenceWaveformsRequest>("OFDMModAccCfgNReferenceWaveforms");
             Assert.Equal(new[] { 1, 1 }, n.ReferenceWaveformSizes);
@@ -434,8 +435,8 @@ namespace Tests
             Assert.Equal(new[] { -50.0, -60.0 }, absolute);
             Assert.Equal(new[] { -30.0, -40.0 }, relative);
             Assert.Equal(2, size);
-            Assert.Equal(("result::r0", 10.0), (device.Request<SEMFetchUpperOffsetMarginArrayRequest>("SEMFetchUpperOffsetMarginArray").SelectorString,
-                device.Request<SEMFetchUpperOffsetMarginArrayRequest>("SEMFetchUpperOffsetMarginArray").Timeout));
+            SEMFetchUpperOffsetMarginArrayRequest marginFetch = device.Request<SEMFetchUpperOffsetMarginArrayRequest>("SEMFetchUpperOffsetMarginArray");
+            Assert.Equal(("result::r0", 10.0), (marginFetch.SelectorString, marginFetch.Timeout));
 
             double[] totalAbsolute = null, totalRelative = null, peakAbsolute = null, peakFrequency = null, peakRelative = null;
             Assert.Equal(0, SEMFetchUpperOffsetPowerArray(device.Session, "", 1.0, ref totalAbsolute, ref totalRelative, ref peakAbsolute, ref peakFrequency, ref peakRelative, out size));
