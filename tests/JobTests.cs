@@ -265,7 +265,8 @@ namespace Tests
 
             Assert.Equal(3, DSSSModAccFetchPPDUInformation(device.Session, "", 10.0, out int format, out int length, out int preamble, out int lockedClocks, out int headerCrc, out int psduCrc));
             Assert.Equal((3, 100, 1, 1, 1, 0), (format, length, preamble, lockedClocks, headerCrc, psduCrc));
-            Assert.Equal(3, DsssModAccFetchPpduInformation(device.Session, "result::r0", 5.0));
+            Assert.Equal(3, DsssModAccFetchPpduInformation(device.Session, "result::r0", 5.0, out format, out length, out preamble, out lockedClocks, out headerCrc, out psduCrc));
+            Assert.Equal((3, 100, 1, 1, 1, 0), (format, length, preamble, lockedClocks, headerCrc, psduCrc));
             Assert.Equal(5.0, device.Request<DSSSModAccFetchPPDUInformationRequest>("DSSSModAccFetchPPDUInformation").Timeout);
 
             Assert.Equal(0, DSSSModAccFetchAveragePowers(device.Session, "", 1.0, out double preambleAverage, out double headerAverage, out double dataAverage, out double ppduAverage));

@@ -202,16 +202,20 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
             return sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgNReferenceWaveforms(request).Status;
         }
 
-        /// <summary>
-        /// Only the status is returned. Any PPDU fields in the response are not read here.
-        /// </summary>
-        internal static int DsssModAccFetchPpduInformation(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double timeout)
+        internal static int DsssModAccFetchPpduInformation(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, double timeout, out int dataModulationFormat, out int payloadLength, out int preambleType, out int lockedClocksBit, out int headerCrcStatus, out int psduCrcStatus)
         {
             DSSSModAccFetchPPDUInformationRequest request = new DSSSModAccFetchPPDUInformationRequest()
             {
                 Instrument = sessionInfo.Session, SelectorString = selectorString, Timeout = timeout, 
             };
-            return sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().DSSSModAccFetchPPDUInformation(request).Status;
+            DSSSModAccFetchPPDUInformationResponse response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().DSSSModAccFetchPPDUInformation(request);
+            dataModulationFormat = response.DataModulationFormatRaw;
+            payloadLength = response.PayloadLength;
+            preambleType = response.PreambleTypeRaw;
+            lockedClocksBit = response.LockedClocksBit;
+            headerCrcStatus = response.HeaderCrcStatusRaw;
+            psduCrcStatus = response.PsduCrcStatusRaw;
+            return response.Status;
         }
 
         internal static int OfdmModAccClearNoiseCalibrationDatabase(RFmxInstrMXGrpcSessionInfo sessionInfo)
