@@ -18,9 +18,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         instrument_ = value;
       }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "selector_string" field.</summary>
     public const int SelectorStringFieldNumber = 2;
     /// <summary>
@@ -40,9 +38,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         selectorString_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "result_name" field.</summary>
     public const int ResultNameFieldNumber = 3;
     private string resultName_ = "";
@@ -58,9 +54,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         resultName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "x0" field.</summary>
     public const int X0FieldNumber = 4;
     private static readonly pb::FieldCodec<double> _repeated_x0_codec
@@ -78,9 +72,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public pbc::RepeatedField<double> X0 {
       get { return x0_; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "dx" field.</summary>
     public const int DxFieldNumber = 5;
     private static readonly pb::FieldCodec<double> _repeated_dx_codec
@@ -94,9 +86,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public pbc::RepeatedField<double> Dx {
       get { return dx_; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "spectrum" field.</summary>
     public const int SpectrumFieldNumber = 6;
     private static readonly pb::FieldCodec<float> _repeated_spectrum_codec
@@ -110,9 +100,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public pbc::RepeatedField<float> Spectrum {
       get { return spectrum_; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "spectrum_sizes" field.</summary>
     public const int SpectrumSizesFieldNumber = 7;
     private static readonly pb::FieldCodec<int> _repeated_spectrumSizes_codec
@@ -126,9 +114,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public pbc::RepeatedField<int> SpectrumSizes {
       get { return spectrumSizes_; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>Field number for the "reset" field.</summary>
     public const int ResetFieldNumber = 8;
     /// <summary>
@@ -146,9 +132,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         reset_ = value;
       }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     /// <summary>
     /// The parser builds a fresh empty instance for each parse, so parsed messages never share
     /// state.
@@ -170,9 +154,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public AnalyzeNWaveformsSpectrumRequest() {
     }
@@ -199,9 +181,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public AnalyzeNWaveformsSpectrumRequest Clone() {
       return new AnalyzeNWaveformsSpectrumRequest(this);
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumRequest : pb::IMessage<AnalyzeNWaveformsSpectrumRequest> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as AnalyzeNWaveformsSpectrumRequest);
@@ -421,9 +401,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private int status_;
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumResponse : pb::IMessage<AnalyzeNWaveformsSpectrumResponse> {
     private static readonly pb::MessageParser<AnalyzeNWaveformsSpectrumResponse> _parser = new pb::MessageParser<AnalyzeNWaveformsSpectrumResponse>(() => new AnalyzeNWaveformsSpectrumResponse());
     private pb::UnknownFieldSet _unknownFields;
 
@@ -441,9 +419,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumResponse : pb::IMessage<AnalyzeNWaveformsSpectrumResponse> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public AnalyzeNWaveformsSpectrumResponse() {
     }
@@ -458,9 +434,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
     public AnalyzeNWaveformsSpectrumResponse Clone() {
       return new AnalyzeNWaveformsSpectrumResponse(this);
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumResponse : pb::IMessage<AnalyzeNWaveformsSpectrumResponse> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int Status {
       get { return status_; }
@@ -468,9 +442,7 @@ namespace NationalInstruments.Grpc.NiRFmxWLAN {
         status_ = value;
       }
     }
-  }
 
-  internal sealed partial class AnalyzeNWaveformsSpectrumResponse : pb::IMessage<AnalyzeNWaveformsSpectrumResponse> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as AnalyzeNWaveformsSpectrumResponse);
