@@ -84,7 +84,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AveragingEnabledRaw = (int)averagingEnabled,
+        AveragingEnabledRaw = averagingEnabled,
         AveragingCount  = averagingCount        
       };
       // The call blocks until the instrument answers. A failed transport or server surfaces as an
@@ -148,7 +148,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        BurstDetectionEnabledRaw = (int)burstDetectionEnabled        
+        BurstDetectionEnabledRaw = burstDetectionEnabled        
       };
       // The client is fetched on every call from the session's connection. The RPC runs
       // synchronously, and transport failures propagate as exceptions.
@@ -270,7 +270,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AcquisitionLengthModeRaw = (int)acquisitionLengthMode,
+        AcquisitionLengthModeRaw = acquisitionLengthMode,
         AcquisitionLength  = acquisitionLength        
       };
       // The status is returned as reported, and non-success values do not throw here.
@@ -333,7 +333,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AveragingEnabledRaw = (int)averagingEnabled,
+        AveragingEnabledRaw = averagingEnabled,
         AveragingCount  = averagingCount        
       };
       // The call is synchronous, and transport errors surface as gRPC exceptions rather than as a
@@ -383,7 +383,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        EvmUnitRaw = (int)evmUnit        
+        EvmUnitRaw = evmUnit        
       };
       // Only the status is taken from the response.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().DSSSModAccCfgEVMUnit(request);
@@ -595,7 +595,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        PowerMeasurementEnabledRaw = (int)powerMeasurementEnabled        
+        PowerMeasurementEnabledRaw = powerMeasurementEnabled        
       };
       // The call blocks until the instrument replies.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().DSSSModAccCfgPowerMeasurementEnabled(request);
@@ -760,7 +760,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AveragingEnabledRaw = (int)averagingEnabled,
+        AveragingEnabledRaw = averagingEnabled,
         AveragingCount  = averagingCount        
       };
       // The status is returned as is.
@@ -824,7 +824,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AcquisitionLengthModeRaw = (int)acquisitionLengthMode,
+        AcquisitionLengthModeRaw = acquisitionLengthMode,
         AcquisitionLength  = acquisitionLength        
       };
       // The call blocks, and only the status is kept.
@@ -874,7 +874,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AmplitudeTrackingEnabledRaw = (int)amplitudeTrackingEnabled        
+        AmplitudeTrackingEnabledRaw = amplitudeTrackingEnabled        
       };
       // The status is returned without checking.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgAmplitudeTrackingEnabled(request);
@@ -936,7 +936,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AveragingEnabledRaw = (int)averagingEnabled,
+        AveragingEnabledRaw = averagingEnabled,
         AveragingCount  = averagingCount        
       };
       // The call is synchronous, and transport errors throw.
@@ -987,7 +987,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        ChannelEstimationTypeRaw = (int)channelEstimationType        
+        ChannelEstimationTypeRaw = channelEstimationType        
       };
       // The status is returned unchanged.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgChannelEstimationType(request);
@@ -1039,7 +1039,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        CommonClockSourceEnabledRaw = (int)commonClockSourceEnabled        
+        CommonClockSourceEnabledRaw = commonClockSourceEnabled        
       };
       // The call blocks for the reply, and the status is passed back.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgCommonClockSourceEnabled(request);
@@ -1086,7 +1086,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        EvmUnitRaw = (int)evmUnit        
+        EvmUnitRaw = evmUnit        
       };
       // The status is returned as reported.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgEVMUnit(request);
@@ -1134,7 +1134,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        FrequencyErrorEstimationMethodRaw = (int)frequencyErrorEstimationMethod        
+        FrequencyErrorEstimationMethodRaw = frequencyErrorEstimationMethod        
       };
       // The call is synchronous, and the status is passed through.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgFrequencyErrorEstimationMethod(request);
@@ -1275,7 +1275,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        MeasurementModeRaw = (int)measurementMode        
+        MeasurementModeRaw = measurementMode        
       };
       // The call blocks, and the status is returned unchanged.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgMeasurementMode(request);
@@ -1327,7 +1327,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        NoiseCompensationEnabledRaw = (int)noiseCompensationEnabled        
+        NoiseCompensationEnabledRaw = noiseCompensationEnabled        
       };
       // The call is synchronous, and only the status is used.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgNoiseCompensationEnabled(request);
@@ -1395,7 +1395,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        OptimizeDynamicRangeForEvmEnabledRaw = (int)optimizeDynamicRangeForEvmEnabled,
+        OptimizeDynamicRangeForEvmEnabledRaw = optimizeDynamicRangeForEvmEnabled,
         OptimizeDynamicRangeForEvmMargin  = optimizeDynamicRangeForEvmMargin        
       };
       // The status is returned as is.
@@ -1445,7 +1445,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        PhaseTrackingEnabledRaw = (int)phaseTrackingEnabled        
+        PhaseTrackingEnabledRaw = phaseTrackingEnabled        
       };
       // The call blocks until the instrument replies.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgPhaseTrackingEnabled(request);
@@ -1494,7 +1494,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        SymbolClockErrorCorrectionEnabledRaw = (int)symbolClockErrorCorrectionEnabled        
+        SymbolClockErrorCorrectionEnabledRaw = symbolClockErrorCorrectionEnabled        
       };
       // The status is returned without interpretation.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().OFDMModAccCfgSymbolClockErrorCorrectionEnabled(request);
@@ -1578,9 +1578,9 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        AveragingEnabledRaw = (int)averagingEnabled,
+        AveragingEnabledRaw = averagingEnabled,
         AveragingCount  = averagingCount,
-        AveragingTypeRaw = (int)averagingType        
+        AveragingTypeRaw = averagingType        
       };
       // The call is synchronous, and transport failures throw RpcException.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().SEMCfgAveraging(request);
@@ -1627,7 +1627,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        MaskTypeRaw = (int)maskType        
+        MaskTypeRaw = maskType        
       };
       // The status is returned unchanged.
       var response = sessionInfo.GrpcConnection.GetClient<NiRFmxWLAN.NiRFmxWLANClient>().SEMCfgMaskType(request);
@@ -1903,7 +1903,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        SpanAutoRaw = (int)spanAuto,
+        SpanAutoRaw = spanAuto,
         Span  = span        
       };
       // Only the status is read from the response.
@@ -1972,7 +1972,7 @@ namespace NationalInstruments.RFmx.WlanGrpc.Internal
       {
         Instrument = sessionInfo.Session,
         SelectorString = selectorString,
-        SweepTimeAutoRaw = (int)sweepTimeAuto,
+        SweepTimeAutoRaw = sweepTimeAuto,
         SweepTimeInterval  = sweepTimeInterval        
       };
       // The call is synchronous, and transport errors throw rather than return a status.
