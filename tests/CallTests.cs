@@ -9,8 +9,8 @@ using static NationalInstruments.RFmx.WlanGrpc.Internal.RFmxWlanMXGrpcMethods;
 
 namespace Tests
 {
-    /// <summary>One test a job: each goes through RFmxWlanMXGrpcMethods, the real client and the stand-in.</summary>
-    public class JobTests
+    /// <summary>One test a group of calls: each goes through RFmxWlanMXGrpcMethods, the real client and the stand-in.</summary>
+    public class CallTests
     {
         [Fact]
         public async Task Attributes()
